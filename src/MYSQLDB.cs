@@ -14,7 +14,7 @@ namespace RaldaRen
         public static MySqlConnection GetConnection()
         {
 
-            string myConnectionString = "datasource=coa-db.example;Port=3308;Database=SC_RaldaRen;Uid=coa_user;password=<DB_PASSWORD>;convert zero datetime=True";
+            string myConnectionString = Properties.Settings.Default.CoaConnectionString;
             MySqlConnection mySqlConnection = new MySqlConnection(myConnectionString);
             return mySqlConnection;
         }

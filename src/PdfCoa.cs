@@ -4,11 +4,15 @@ using System.Diagnostics;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;
+using PdfSharp.Fonts;
+using PdfSharp.Snippets.Font;
 
 namespace RaldaRen
 {
     class PdfCoa
     {
+        // Where a font such as Verdana or Times is not installed, PDFsharp falls back to this resolver.
+        static PdfCoa() { GlobalFontSettings.FallbackFontResolver = new FailsafeFontResolver(); }
 
         /// <summary>
         /// Builds a one-page certificate, writes RaldaRen.pdf to the working directory, and opens
@@ -51,9 +55,9 @@ namespace RaldaRen
             // value row below is 10 points lower than the last.
             double x = 50;
             double y = 100;
-            XFont myFont = new XFont("Verdana", 10, XFontStyle.Bold);
-            XFont myFont2 = new XFont("Times", 16, XFontStyle.Bold);
-            XFont myFont3 = new XFont("Times", 10, XFontStyle.Bold);
+            XFont myFont = new XFont("Verdana", 10, XFontStyleEx.Bold);
+            XFont myFont2 = new XFont("Times", 16, XFontStyleEx.Bold);
+            XFont myFont3 = new XFont("Times", 10, XFontStyleEx.Bold);
             double textHeight = myFont.GetHeight();
             XRect nrect1 = new XRect(180, 10, 250, 20);
             gfx.DrawString("CERTIFICATE OF ANALYSIS", myFont2, XBrushes.Black, nrect1, XStringFormats.Center);

@@ -12,5 +12,14 @@ namespace RaldaRen.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("datasource=127.0.0.1;Port=3308;Database=SC_RaldaRen;Uid=coa_user;password=coa_local_pw;convert zero datetime=True")]
+        public string CoaConnectionString {
+            get {
+                return ((string)(this["CoaConnectionString"]));
+            }
+        }
     }
 }

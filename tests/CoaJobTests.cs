@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using MySql.Data.MySqlClient;
 using PdfSharp.Pdf.IO;
-using RaldaRen;
 using Xunit;
 
 namespace RaldaRen.Tests

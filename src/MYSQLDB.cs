@@ -134,7 +134,7 @@ namespace RaldaRen
                     dbBoomVar.ReportedValue02 = myreader["ReportedValue02"].ToString();
                     dbBoomVar.ReportedValue03 = myreader["ReportedValue03"].ToString();
                     dbBoomVar.ReportedValue04 = myreader["ReportedValue04"].ToString();
-                    dbBoomVar.PreparationDate = myreader["PreparationDate"].ToString();
+                    dbBoomVar.PreparationDate = Convert.ToString(myreader["PreparationDate"], CultureInfo.CreateSpecificCulture("en-US"));
                     dbBoomVar.HISPEC = myreader["HISPEC"].ToString();
                     dbBoomVar.LabSig = (int)myreader["LabSig"];
                     dbBoomVar.LMKNUM = myreader["LMKNUM"].ToString();
@@ -155,19 +155,19 @@ namespace RaldaRen
                     if(dbBoomVar.LabelExpDays == null) { dbBoomVar.LabelExpDays = "0"; }
 
                     IFormatProvider culture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
-                    string[] formats = { "M/d/yy hh:mm:ss tt", "M/d/yyyy hh:mm:ss tt" };
+                    string[] formats = { "M/d/yy h:mm:ss tt", "M/d/yyyy h:mm:ss tt" };
                     mydate = dbBoomVar.PreparationDate;
                     DateTime dateTime;
                     // If the value fits neither pattern, TryParseExact leaves dateTime at
                     // DateTime.MinValue. The expiration date is then counted from year 1.
-                    DateTime.TryParseExact(dbBoomVar.PreparationDate, formats, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateTime);
+                    DateTime.TryParseExact(dbBoomVar.PreparationDate, formats, culture, System.Globalization.DateTimeStyles.None, out dateTime);
 
                     // Add the label expiration days to the Preparation Date
                     int nDays = int.Parse(dbBoomVar.LabelExpDays);
                     // For example, a preparation date of 1/10/2020 with 365 label days gives
                     // 1/9/2021. A non-numeric LabelExpDays throws FormatException in int.Parse.
                     DateTime endDateTime = dateTime.AddDays(nDays);
-                    dbBoomVar.ExpirationDate = endDateTime.ToString();
+                    dbBoomVar.ExpirationDate = endDateTime.ToString(culture);
 
                     getDbboomList.Add(dbBoomVar);
 

@@ -136,7 +136,10 @@ namespace RaldaRen
 
 
             // Signature
-            gfx.DrawImage(XImage.FromFile(signFilePath), 275, 440);
+            using (XImage signImage = XImage.FromFile(signFilePath))
+            {
+                gfx.DrawImage(signImage, 275, 440);
+            }
 
             // The name is centred in a rect starting at y=380 and 220 high, so it lands near
             // y=490, close to the footer lines.

@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using MySql.Data.MySqlClient;
 using PdfSharp.Pdf.IO;
 using Xunit;
@@ -68,6 +70,27 @@ namespace RaldaRen.Tests
             detail = MYSQLDB.SearchCoaDetail(unlabelled.PriKeyCust.ToString()).Single();
             Assert.Equal("0", detail.LabelExpDays);
             Assert.Equal(detail.PreparationDate, detail.ExpirationDate);
+
+            // A stored time with a one-digit hour, read on a machine with a non-US regional setting.
+            using (MySqlConnection connection = MYSQLDB.GetConnection())
+            {
+                connection.Open();
+                MySqlCommand command = new MySqlCommand("UPDATE PELLALIO_CustomerCOA2016 SET PreparationDate='2020-01-10 09:30:00' WHERE PriKeyCust=@PriKeyCust", connection);
+                command.Parameters.AddWithValue("@PriKeyCust", labelled.PriKeyCust);
+                command.ExecuteNonQuery();
+            }
+            CultureInfo regional = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                detail = MYSQLDB.SearchCoaDetail(labelled.PriKeyCust.ToString()).Single();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = regional;
+            }
+            Assert.Equal("1/9/2021 9:30:00 AM", detail.ExpirationDate);
+            Assert.Equal("1/10/2020 9:30:00 AM", detail.PreparationDate);
         }
 
         [Fact]

@@ -32,8 +32,6 @@ namespace RaldaRen
             XGraphics gfx = XGraphics.FromPdfPage(page);
             XTextFormatter tf = new XTextFormatter(gfx);
 
-            string leftCustomer = passName;
-            string leftPellalioNum = passPellalioNum;
             string signName = "";
             string signFilePath = "";
             // LabSig selects both the printed name and the signature image. Some codes print the
@@ -53,17 +51,13 @@ namespace RaldaRen
 
             // These coordinates are in points with the origin at the top left. Each label and
             // value row below is 10 points lower than the last.
-            double x = 50;
-            double y = 100;
             XFont myFont = new XFont("Verdana", 10, XFontStyleEx.Bold);
             XFont myFont2 = new XFont("Times", 16, XFontStyleEx.Bold);
-            XFont myFont3 = new XFont("Times", 10, XFontStyleEx.Bold);
-            double textHeight = myFont.GetHeight();
             XRect nrect1 = new XRect(180, 10, 250, 20);
             gfx.DrawString("CERTIFICATE OF ANALYSIS", myFont2, XBrushes.Black, nrect1, XStringFormats.Center);
 
             XRect nrect5 = new XRect(30, 40, 550, 20);
-            gfx.DrawString(leftCustomer, myFont2, XBrushes.Black, nrect5, XStringFormats.Center);
+            gfx.DrawString(passName, myFont2, XBrushes.Black, nrect5, XStringFormats.Center);
 
             XRect nrect6 = new XRect(30, 70, 550, 20);
             gfx.DrawString("TRACEABLE TO NIST", myFont, XBrushes.Black, nrect6, XStringFormats.Center);
@@ -77,7 +71,7 @@ namespace RaldaRen
             XRect nrect10 = new XRect(100, 120, 250, 220);
             tf.DrawString("SytaTec Code:", myFont, XBrushes.Black, nrect10, XStringFormats.TopLeft);
             XRect nrect11 = new XRect(215, 120, 250, 220);
-            tf.DrawString(leftPellalioNum, myFont, XBrushes.Black, nrect11, XStringFormats.TopLeft);
+            tf.DrawString(passPellalioNum, myFont, XBrushes.Black, nrect11, XStringFormats.TopLeft);
 
             XRect nrect12 = new XRect(100, 130, 250, 220);
             tf.DrawString("Preparation Date:", myFont, XBrushes.Black, nrect12, XStringFormats.TopLeft);

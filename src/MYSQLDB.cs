@@ -124,8 +124,6 @@ namespace RaldaRen
                 while (myreader.Read())
                 {
 
-                    string mydate;
-                    
                     DbBoomVar dbBoomVar = new DbBoomVar();
                     dbBoomVar.PriKeyCust = (int)myreader["PriKeyCust"];
                     dbBoomVar.LotNumber = myreader["LotNumber"].ToString();
@@ -142,10 +140,9 @@ namespace RaldaRen
                     dbBoomVar.MATRIX = myreader["MATRIX"].ToString();
                     dbBoomVar.UNNUM = myreader["UNNUM"].ToString();
 
-                    string bookExp = dbBoomVar.LMKNUM;
                     // This opens a second connection while the outer reader is still open. If
                     // several ExpFromLabels rows match, the last one wins.
-                    List<DbBoomVar> expirationList = MYSQLDB.GetExpirationDate(bookExp);
+                    List<DbBoomVar> expirationList = MYSQLDB.GetExpirationDate(dbBoomVar.LMKNUM);
                     foreach (var fElem in expirationList)
                     {
                         dbBoomVar.LabelExpDays = fElem.LabelExpDays;
@@ -156,7 +153,6 @@ namespace RaldaRen
 
                     IFormatProvider culture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
                     string[] formats = { "M/d/yy h:mm:ss tt", "M/d/yyyy h:mm:ss tt" };
-                    mydate = dbBoomVar.PreparationDate;
                     DateTime dateTime;
                     // If the value fits neither pattern, TryParseExact leaves dateTime at
                     // DateTime.MinValue. The expiration date is then counted from year 1.
@@ -259,8 +255,6 @@ namespace RaldaRen
                               + "ReportedValue=@ReportedValue, ReportedValue02=@ReportedValue02, ReportedValue03=@ReportedValue03, ReportedValue04=@ReportedValue04, "
                               + "PreparationDate=@PreparationDate, HISPEC=@HISPEC, LabSig=@LabSig, UNNUM=@UNNUM WHERE PriKeyCust=@PriKeyId";
 
-                MySqlCommand mySqlCommand = new MySqlCommand(getSql, mySqlConnection);
-
                 mySqlConnection.Open();
 
                 MySqlCommand cmd2 = new MySqlCommand();
@@ -276,14 +270,12 @@ namespace RaldaRen
                 cmd2.Parameters.AddWithValue("@ReportedValue03", passReportedValue03);
                 cmd2.Parameters.AddWithValue("@ReportedValue04", passReportedValue04);
 
-                string sDate;
                 IFormatProvider culture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
                 string[] formats = { "M/d/yy", "M/d/yyyy" };
-                sDate = passPreparationDate;
                 // The preparation date must be M/d/yy or M/d/yyyy, for example 3/5/21 or 3/5/2021.
                 // Anything else throws FormatException. That exception is not a MySqlException, so
                 // it passes the catch unchanged.
-                DateTime myDateTime = DateTime.ParseExact(sDate, formats, culture, DateTimeStyles.None);
+                DateTime myDateTime = DateTime.ParseExact(passPreparationDate, formats, culture, DateTimeStyles.None);
 
                 cmd2.Parameters.AddWithValue("@PreparationDate", myDateTime);
                 cmd2.Parameters.AddWithValue("@HISPEC", passHISPEC);
@@ -328,12 +320,9 @@ namespace RaldaRen
 
             try
             {
-                string getSql = "";
-                MySqlCommand mySqlCommand = new MySqlCommand(getSql, mySqlConnection);
                 mySqlConnection.Open();
 
                 MySqlCommand cmd2 = new MySqlCommand();
-                cmd2.CommandText = getSql;
 
                 // The ?name placeholders are bound by the @name parameters below. MySql.Data
                 // accepts either prefix.
@@ -349,13 +338,11 @@ namespace RaldaRen
                 cmd2.Parameters.AddWithValue("@ReportedValue03", passReportedValue03);
                 cmd2.Parameters.AddWithValue("@ReportedValue04", passReportedValue04);
 
-                string sDate;
                 IFormatProvider culture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
                 string[] formats = { "M/d/yy", "M/d/yyyy" };
-                sDate = passPreparationDate;
                 // The same date rule as UpdateCoa applies: only M/d/yy or M/d/yyyy parse, and
                 // anything else throws FormatException.
-                DateTime myDateTime = DateTime.ParseExact(sDate, formats, culture, DateTimeStyles.None);
+                DateTime myDateTime = DateTime.ParseExact(passPreparationDate, formats, culture, DateTimeStyles.None);
                 cmd2.Parameters.AddWithValue("@PreparationDate", myDateTime);
 
                 cmd2.Parameters.AddWithValue("@HISPEC", passHISPEC);
@@ -396,7 +383,6 @@ namespace RaldaRen
             try
             {
                 string getSql = "DELETE from PELLALIO_CustomerCOA2016 WHERE PriKeyCust=@PriKeyId;";
-                MySqlCommand mySqlCommand = new MySqlCommand(getSql, mySqlConnection);
 
                 mySqlConnection.Open();
 

@@ -23,7 +23,7 @@ namespace RaldaRen
         /// Runs a search on PELLALIO_CustomerCOA2016 and returns the matches, newest
         /// PreparationDate first. A null search value is sent as an empty string.
         /// </summary>
-        public static List<DbBoomVar> SearchAlphaCoa(string boomPassVar1, string boomSearchSelect)
+        public static List<DbBoomVar> SearchAlphaCoa(string boomSearchValue, string boomSearchSelect)
         {
             string getSql = "";
             
@@ -36,7 +36,7 @@ namespace RaldaRen
             {
                 // Wrapping the value in % makes LIKE match it anywhere in NAME. For example,
                 // "acid" becomes "%acid%".
-                boomPassVar1 = "%" + boomPassVar1 + "%";
+                boomSearchValue = "%" + boomSearchValue + "%";
                 getSql = "SELECT * FROM PELLALIO_CustomerCOA2016 WHERE NAME LIKE @SearchValue ORDER BY PreparationDate DESC;";
             }
             else
@@ -50,7 +50,7 @@ namespace RaldaRen
             
             
             MySqlCommand mySqlCommand = new MySqlCommand(getSql, mySqlConnection);
-            mySqlCommand.Parameters.AddWithValue("@SearchValue", boomPassVar1 ?? "");
+            mySqlCommand.Parameters.AddWithValue("@SearchValue", boomSearchValue ?? "");
 
             try
             {
@@ -106,7 +106,7 @@ namespace RaldaRen
         /// Loads one record by primary key. For each row it looks up the label shelf life and
         /// computes ExpirationDate from PreparationDate.
         /// </summary>
-        public static List<DbBoomVar> SearchCoaDetail(string boomPassVar1)
+        public static List<DbBoomVar> SearchCoaDetail(string boomPriKeyCust)
         {
             List<DbBoomVar> getDbboomList = new List<DbBoomVar>();
             MySqlConnection mySqlConnection = GetConnection();
@@ -114,7 +114,7 @@ namespace RaldaRen
             string getSql = "SELECT * FROM PELLALIO_CustomerCOA2016 WHERE PriKeyCust=@PriKeyId ORDER BY NAME; ";
             MySqlCommand mySqlCommand = new MySqlCommand(getSql, mySqlConnection);
             // The key arrives as a string, and MySQL converts it when comparing it to PriKeyCust.
-            mySqlCommand.Parameters.AddWithValue("@PriKeyId", boomPassVar1 ?? "");
+            mySqlCommand.Parameters.AddWithValue("@PriKeyId", boomPriKeyCust ?? "");
             
             try
             {
@@ -193,14 +193,14 @@ namespace RaldaRen
         /// Returns one entry per ExpFromLabels row whose LabelCatNum matches. The list is empty
         /// when there is no match.
         /// </summary>
-        public static List<DbBoomVar> GetExpirationDate(string boomPassVar2)
+        public static List<DbBoomVar> GetExpirationDate(string boomLabelCatNum)
         {
             List<DbBoomVar> getDbboomList = new List<DbBoomVar>();
             MySqlConnection mySqlConnection = GetConnection();
 
             string getSql = "SELECT * FROM ExpFromLabels WHERE LabelCatNum=@LabelCatNum; ";
             MySqlCommand mySqlCommand = new MySqlCommand(getSql, mySqlConnection);
-            mySqlCommand.Parameters.AddWithValue("@LabelCatNum", boomPassVar2 ?? "");
+            mySqlCommand.Parameters.AddWithValue("@LabelCatNum", boomLabelCatNum ?? "");
 
             try
             {
@@ -236,10 +236,10 @@ namespace RaldaRen
         }
 
         /// <summary>
-        /// Overwrites every editable column of the record with key boomPassVar1. The list returned
+        /// Overwrites every editable column of the record with key boomPriKeyCust. The list returned
         /// is always empty.
         /// </summary>
-        public static List<DbBoomVar> UpdateCoa(string boomPassVar1, string passLotNumber, string passName, string passMatrix, 
+        public static List<DbBoomVar> UpdateCoa(string boomPriKeyCust, string passLotNumber, string passName, string passMatrix, 
                                                 string passPellalioNum, string passReportedValue, string passReportedValue02, string passReportedValue03, string passReportedValue04, 
                                                 string passPreparationDate, string passHISPEC, string passLabSig, string passUNNUM, string passLabelExpDays, string passExpirationDate)
         {
@@ -259,7 +259,7 @@ namespace RaldaRen
 
                 MySqlCommand cmd2 = new MySqlCommand();
                 cmd2.CommandText = getSql;
-                cmd2.Parameters.AddWithValue("@PriKeyId", boomPassVar1);
+                cmd2.Parameters.AddWithValue("@PriKeyId", boomPriKeyCust);
                 cmd2.Parameters.AddWithValue("@LotNumber", passLotNumber);
                 cmd2.Parameters.AddWithValue("@NAME", passName);
                 cmd2.Parameters.AddWithValue("@MATRIX", passMatrix);
@@ -305,10 +305,10 @@ namespace RaldaRen
         }
 
         /// <summary>
-        /// Inserts a new record, letting the database assign PriKeyCust, so boomPassVar1 is
+        /// Inserts a new record, letting the database assign PriKeyCust, so boomPriKeyCust is
         /// ignored. The list returned is always empty.
         /// </summary>
-        public static List<DbBoomVar> AddCoa(string boomPassVar1, string passLotNumber, 
+        public static List<DbBoomVar> AddCoa(string boomPriKeyCust, string passLotNumber, 
                                                string passName, string passMatrix, 
                                                string passPellalioNum, string passReportedValue, 
                                                string passReportedValue02, string passReportedValue03, string passReportedValue04, string passPreparationDate, 
@@ -374,7 +374,7 @@ namespace RaldaRen
         /// Deletes the record with the given key. A key that matches nothing deletes no rows and
         /// does not raise an error.
         /// </summary>
-        public static List<DbBoomVar> DeleteCoa(string boomPassVar1)
+        public static List<DbBoomVar> DeleteCoa(string boomPriKeyCust)
         {
 
             List<DbBoomVar> getDbboomList = new List<DbBoomVar>();
@@ -389,7 +389,7 @@ namespace RaldaRen
                 
                 MySqlCommand cmd2 = new MySqlCommand();
                 cmd2.CommandText = getSql;
-                cmd2.Parameters.AddWithValue("@PriKeyId", boomPassVar1 ?? "");
+                cmd2.Parameters.AddWithValue("@PriKeyId", boomPriKeyCust ?? "");
 
                 cmd2.Connection = mySqlConnection;
                 cmd2.ExecuteNonQuery();

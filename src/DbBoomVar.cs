@@ -7,7 +7,7 @@ namespace RaldaRen
     class DbBoomVar
     {
         /// <summary>
-        /// Only this key and boomLabSigs are ints; they default to 0. Every string field defaults
+        /// Only this key and boomLabSig are ints; they default to 0. Every string field defaults
         /// to null until set, so callers reading an unset value get null, not an empty string.
         /// </summary>
         int boomPriKeyCust;
@@ -29,7 +29,7 @@ namespace RaldaRen
         string boomExpirationDate;
         string boomRevisionDate;
         string boomComment;
-        int boomLabSigs;
+        int boomLabSig;
 
         /// <summary>
         /// Upper-case fields from here on hold per-product reference data: hazard and fire ratings,
@@ -213,18 +213,17 @@ namespace RaldaRen
         }
 
         /// <summary>
-        /// The property is named LabSig but backs boomLabSigs; it is an int with no bounds, so
-        /// negative or large values are kept as given.
+        /// LabSig is an int with no bounds, so negative or large values are kept as given.
         /// </summary>
         public int LabSig
         {
             get
             {
-                return boomLabSigs;
+                return boomLabSig;
             }
             set
             {
-                boomLabSigs = value;
+                boomLabSig = value;
             }
         }
 

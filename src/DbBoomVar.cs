@@ -588,6 +588,6 @@ namespace RaldaRen
         /// Auto-property with its own hidden storage, set only by callers. It is not built from the
         /// fields above, so it stays null until assigned.
         /// </summary>
-        public string ToString { get; set; }
+        public string DisplayText { get; set; }
     }
 }

@@ -98,7 +98,7 @@ namespace RaldaRen
             // 
             // listBoxResults
             // 
-            this.listBoxResults.DisplayMember = "ToString";
+            this.listBoxResults.DisplayMember = "DisplayText";
             this.listBoxResults.FormattingEnabled = true;
             this.listBoxResults.Location = new System.Drawing.Point(12, 41);
             this.listBoxResults.Name = "listBoxResults";

@@ -29,7 +29,7 @@ namespace RaldaRen
             List<DbBoomVar> searchList = MYSQLDB.SearchAlphaCoa(textBoxSearch.Text, (string)comboBoxSearchColumn.SelectedItem);
             foreach (var fElem in searchList)
             {
-                fElem.ToString = fElem.LotNumber + "  " + fElem.NAME + "  " + fElem.LMKNUM + "  " + fElem.PreparationDate;
+                fElem.DisplayText = fElem.LotNumber + "  " + fElem.NAME + "  " + fElem.LMKNUM + "  " + fElem.PreparationDate;
             }
             listBoxResults.Items.Clear();
             listBoxResults.Items.AddRange(searchList.ToArray());

@@ -12,11 +12,11 @@ namespace RaldaRen.Tests
         public void FirstRunWritesConfigThenSearchAndSelectionFillDetail()
         {
             // Under Mono the per-user application data folder follows XDG_CONFIG_HOME.
-            string configHome = Path.Combine(Path.GetTempPath(), "RaldaRenTest" + CoaJobTests.NewTag());
+            string configHome = Path.Combine(Path.GetTempPath(), "RaldaRenTest" + CoaTests.NewTag());
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
-            string tag = CoaJobTests.NewTag();
-            CoaJobTests.AddLabel("K" + tag, "30");
-            CoaJobTests.AddRow("L" + tag, "Lead " + tag, "K" + tag, "1/10/2020");
+            string tag = CoaTests.NewTag();
+            CoaTests.AddLabel("K" + tag, "30");
+            CoaTests.AddRow("L" + tag, "Lead " + tag, "K" + tag, "1/10/2020");
 
             using (Form1 form = new Form1())
             using (Timer closer = new Timer { Interval = 100 })

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace RaldaRen.Tests
 {
-    public class CoaJobTests
+    public class CoaTests
     {
         // Each test tags its rows with a value of its own, so no test depends on another's rows.
         internal static string NewTag()
